@@ -65,7 +65,8 @@ namespace E_BOM
         {
             // A ratio of the load-time size, not of the previous size, so repeated resizes do not
             // compound; for example a width of 900 at load and 1350 now gives 1.5, and a control
-            // 100 wide at load becomes 150.
+            // 100 wide at load becomes 150. Before Load has taken the size (X is 0) no Tag is set.
+            if (X == 0) return;
             float newx = this.Width / X;//窗体变化后的宽度除以原来的宽度，得到水平方向绽放的比例
             float newy = this.Height / Y;//窗体变化后的高度除以原来的高度，得到垂直方向绽放的比例
             setControls(newx, newy, this);//调用方法

@@ -1,0 +1,40 @@
+using System.Data.SQLite;
+using System.IO;
+using System.Windows.Forms;
+using Xunit;
+
+namespace E_BOM.Tests
+{
+    public class StartTests : TestBase
+    {
+        [Fact]
+        public void LoadCreatesDatabaseAndTableInWorkingDirectory()
+        {
+            Open();
+            string file = Path.Combine(Dir, "E-BOM.sqlite");
+            Assert.True(File.Exists(file));
+            using (SQLiteConnection con = new SQLiteConnection("Data Source=" + file))
+            {
+                con.Open();
+                SQLiteCommand cmd = new SQLiteCommand("select count(*) from sqlite_master where type='table' and name='EBOM'", con);
+                Assert.Equal(1L, cmd.ExecuteScalar());
+            }
+        }
+
+        [Fact]
+        public void ResizeScalesControlsFromSizeAtLoad()
+        {
+            Form1 form = Open();
+            TabControl tabs = Get<TabControl>(form, "bCommitCheck");
+            Button search = Get<Button>(form, "bCommitSearch");
+            int tabsWidth = tabs.Width, searchLeft = search.Left;
+            float x = form.Width;
+            form.Width = (int)(x * 1.5f);
+            float ratio = form.Width / x;
+            Assert.Equal((int)(tabsWidth * ratio), tabs.Width);
+            Assert.Equal((int)(searchLeft * ratio), search.Left);
+            form.Width = (int)x; // back to the size at load: nothing compounds
+            Assert.Equal(tabsWidth, tabs.Width);
+        }
+    }
+}
