@@ -389,9 +389,9 @@ namespace E_BOM
                 sql += "',附件='" + EscapeSql(attachment);
             }
 
-            // Convert.ToInt16 throws for IDs above 32767 or for a Name that is not numeric, such
+            // Convert.ToInt32 throws for a Name that is not numeric, such
             // as before any row was picked.
-            sql += "' WHERE ID = " + Convert.ToInt16(bCommitModify.Name);
+            sql += "' WHERE ID = " + Convert.ToInt32(bCommitModify.Name);
             bool f = Sqlite.ExcuteSQLCommand(sqlPath, sql);
 
             string message = "修改失败";
@@ -438,16 +438,16 @@ namespace E_BOM
             if(e.ColumnIndex<0)
                 return;
             // 加入已选型号
-            if (!list_check_ID.Contains(Convert.ToInt16(gSearch.Rows[rowIndex].Cells[0].Value.ToString())))
+            if (!list_check_ID.Contains(Convert.ToInt32(gSearch.Rows[rowIndex].Cells[0].Value.ToString())))
             {
-                list_check_ID.Add(Convert.ToInt16(gSearch.Rows[rowIndex].Cells[0].Value.ToString()));
+                list_check_ID.Add(Convert.ToInt32(gSearch.Rows[rowIndex].Cells[0].Value.ToString()));
             }
             else
             {
                 if (button_export.Enabled)
                 {
                     // 移除该项目
-                    list_check_ID.Remove(Convert.ToInt16(gSearch.Rows[rowIndex].Cells[0].Value.ToString()));
+                    list_check_ID.Remove(Convert.ToInt32(gSearch.Rows[rowIndex].Cells[0].Value.ToString()));
                     // 清空选择
                     button_save.PerformClick();
                     if (list_check_ID.Count <= 0)

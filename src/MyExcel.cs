@@ -216,7 +216,11 @@ namespace E_BOM
                     myStream.Close();
                 }
             }
-            // A cancelled dialog also returns true.
+            else
+            {
+                // A cancelled dialog writes nothing.
+                ret = false;
+            }
             return ret;
         }
 

@@ -1,7 +1,10 @@
 using System;
+using System.Collections.Generic;
+using System.Data.SQLite;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
 using Xunit;
 
@@ -44,6 +47,97 @@ namespace E_BOM.Tests
         protected static T Get<T>(Form1 form, string name)
         {
             return (T)typeof(Form1).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        /// <summary>The texts of the message boxes shown during the last Answer.</summary>
+        protected readonly List<string> Messages = new List<string>();
+
+        /// <summary>
+        /// Runs act as a user would meet its dialogs: each message box is answered with its first
+        /// button (OK, Yes) or, when ok is false, its second (Cancel, No); each file dialog gets
+        /// the next of files typed in and accepted, or is cancelled when none is left.
+        /// </summary>
+        protected void Answer(Action act, bool ok = true, params string[] files)
+        {
+            Messages.Clear();
+            Queue<string> names = new Queue<string>(files);
+            HashSet<Form> answered = new HashSet<Form>();
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += delegate
+            {
+                foreach (Form dialog in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (dialog is Form1 || !dialog.Visible || !answered.Add(dialog))
+                        continue;
+                    FieldInfo text = dialog.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                    if (text != null)
+                    {
+                        Messages.Add((string)text.GetValue(dialog));
+                        Button[] buttons = (Button[])dialog.GetType().GetField("buttons", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog);
+                        buttons[ok ? 0 : Math.Min(1, buttons.Length - 1)].PerformClick();
+                    }
+                    else if (names.Count == 0)
+                        dialog.DialogResult = DialogResult.Cancel;
+                    else
+                    {
+                        List<Control> all = Descendants(dialog);
+                        all.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = names.Dequeue();
+                        Button accept = all.OfType<Button>().First(b => b.Text.Contains("Open") || b.Text.Contains("Save"));
+                        // Posted, so that this tick ends and the timer can answer the prompts it opens.
+                        dialog.BeginInvoke((Action)(() => accept.PerformClick()));
+                    }
+                }
+            };
+            timer.Start();
+            try { act(); }
+            finally { timer.Dispose(); }
+        }
+
+        private static List<Control> Descendants(Control parent)
+        {
+            List<Control> all = new List<Control>();
+            foreach (Control c in parent.Controls)
+            {
+                all.Add(c);
+                all.AddRange(Descendants(c));
+            }
+            return all;
+        }
+
+        /// <summary>Stores a part with the given ID and the 13 fields from 品名 to 附件.</summary>
+        protected static void Insert(int id, params string[] fields)
+        {
+            using (SQLiteConnection con = new SQLiteConnection("Data Source=E-BOM.sqlite"))
+            {
+                con.Open();
+                SQLiteCommand cmd = new SQLiteCommand("insert into EBOM values (@p0,@p1,@p2,@p3,@p4,@p5,@p6,@p7,@p8,@p9,@p10,@p11,@p12,@p13)", con);
+                cmd.Parameters.AddWithValue("@p0", id);
+                for (int i = 1; i <= 13; i++)
+                    cmd.Parameters.AddWithValue("@p" + i, i <= fields.Length ? fields[i - 1] : "");
+                cmd.ExecuteNonQuery();
+            }
+        }
+
+        /// <summary>A mouse click, or double-click, on a cell through the grid's own handler.</summary>
+        protected static void Click(DataGridView grid, int column, int row, int x = 5, bool twice = false)
+        {
+            DataGridViewCellMouseEventArgs e = new DataGridViewCellMouseEventArgs(column, row, x, 5,
+                new MouseEventArgs(MouseButtons.Left, twice ? 2 : 1, 0, 0, 0));
+            try
+            {
+                typeof(DataGridView).GetMethod(twice ? "OnCellMouseDoubleClick" : "OnCellMouseClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(grid, new object[] { e });
+            }
+            catch (TargetInvocationException ex)
+            {
+                ExceptionDispatchInfo.Capture(ex.InnerException).Throw();
+            }
+        }
+
+        /// <summary>The values of one column of a grid, row by row.</summary>
+        protected static List<string> Column(DataGridView grid, int column = 0)
+        {
+            return grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[column].Value)).ToList();
         }
     }
 }
