@@ -169,6 +169,9 @@ namespace E_BOM
             DataSet ds = Sqlite.ExcuteSQLCommandGetDS(sqlPath, sql);
             gCheck.DataSource = ds.Tables[0];
             // 自定义按钮
+            // Rebinding keeps the button column of the last search, so it is replaced, not doubled.
+            if (DGBC != null)
+                gCheck.Columns.Remove(DGBC);
             DGBC = new DataGridViewActionButtonColumn();
             // A button column is placed in front of the data, which shifts every data cell right
             // by one. This is why gCheck_CellMouseClick reads the ID from cell 1.
@@ -598,7 +601,9 @@ namespace E_BOM
                     Console.WriteLine("delete");
                     // The row is removed from the grid only after the user confirms; the result of
                     // the delete is not checked before that.
-                    gCheck.Rows.Remove(row);
+                    // The bound row is deleted, which takes its grid row with it; removing only the
+                    // grid row leaves the table behind it out of step (Mono then shows the wrong row).
+                    ((DataRowView)row.DataBoundItem).Delete();
                 }
 
             }

@@ -24,6 +24,8 @@ namespace E_BOM.Tests
             Dir = Path.Combine(Path.GetTempPath(), "ebom-test-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Dir);
             Directory.SetCurrentDirectory(Dir);
+            // Mono's file dialogs fall back to the desktop folder and refuse every name while it is missing.
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory));
         }
 
         public void Dispose()
