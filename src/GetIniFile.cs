@@ -20,7 +20,8 @@ namespace E_BOM
             if (s == null)
                 return null;
             else
-                return System.Text.Encoding.GetEncoding(encodingName).GetBytes(s);
+                // The API reads up to a terminating zero, which the bytes must carry themselves.
+                return System.Text.Encoding.GetEncoding(encodingName).GetBytes(s + "\0");
         }
         #endregion
 
