@@ -90,7 +90,7 @@ namespace System.Data.OleDb
             DataTable table;
             if (sheets == null || !sheets.TryGetValue(name, out table))
                 throw new InvalidOperationException("could not find the object '" + name + "'");
-            return table.Copy();
+            return table;
         }
 
         public void Close()
