@@ -1,5 +1,4 @@
 using System;
-using System.Data.SQLite;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -25,15 +24,6 @@ namespace E_BOM.Tests
             return file;
         }
 
-        private static string Count(string where)
-        {
-            using (SQLiteConnection con = new SQLiteConnection("Data Source=E-BOM.sqlite"))
-            {
-                con.Open();
-                return Convert.ToString(new SQLiteCommand("select count(*) from EBOM where " + where, con).ExecuteScalar());
-            }
-        }
-
         private ComboBox BrowseImport()
         {
             Get<TabControl>(form, "bCommitCheck").SelectedIndex = 1;
@@ -55,8 +45,8 @@ namespace E_BOM.Tests
             sheets.Text = "EBOM$";
             Answer(Get<Button>(form, "bUploadImport").PerformClick);
             Assert.Equal(new[] { "导入完成。共导入1条数据，2条数据重复。" }, Messages);
-            Assert.Equal("1", Count("ID = 2 and 品名 = '电阻' and footprint = '0603' and 价格 = '0.01' and 链接 = 'https://example.com/r' and 图片 = '2_r.png' and 附件 = '2_r.pdf'"));
-            Assert.Equal("2", Count("1"));
+            Assert.Equal("1", Query("select count(*) from EBOM where ID = 2 and 品名 = '电阻' and footprint = '0603' and 价格 = '0.01' and 链接 = 'https://example.com/r' and 图片 = '2_r.png' and 附件 = '2_r.pdf'"));
+            Assert.Equal("2", Query("select count(*) from EBOM"));
             Assert.Equal("png", File.ReadAllText(Path.Combine(Dir, "图片", "2_r.png")));
             Assert.Equal("pdf", File.ReadAllText(Path.Combine(Dir, "附件", "2_r.pdf")));
         }
@@ -67,7 +57,7 @@ namespace E_BOM.Tests
             BrowseImport().Text = "Broken$";
             Answer(Get<Button>(form, "bUploadImport").PerformClick);
             Assert.Equal(new[] { "数据格式不正确，缺少价格值。" }, Messages);
-            Assert.Equal("0", Count("1"));
+            Assert.Equal("0", Query("select count(*) from EBOM"));
         }
 
         [Fact]

@@ -1,4 +1,3 @@
-using System.Data.SQLite;
 using System.IO;
 using System.Windows.Forms;
 using Xunit;
@@ -13,12 +12,7 @@ namespace E_BOM.Tests
             Open();
             string file = Path.Combine(Dir, "E-BOM.sqlite");
             Assert.True(File.Exists(file));
-            using (SQLiteConnection con = new SQLiteConnection("Data Source=" + file))
-            {
-                con.Open();
-                SQLiteCommand cmd = new SQLiteCommand("select count(*) from sqlite_master where type='table' and name='EBOM'", con);
-                Assert.Equal(1L, cmd.ExecuteScalar());
-            }
+            Assert.Equal("1", Query("select count(*) from sqlite_master where type='table' and name='EBOM'"));
         }
 
         [Fact]

@@ -120,6 +120,17 @@ namespace E_BOM.Tests
             }
         }
 
+        /// <summary>The rows of a query on E-BOM.sqlite, fields joined by | and rows by ;.</summary>
+        protected static string Query(string sql)
+        {
+            using (SQLiteConnection con = new SQLiteConnection("Data Source=E-BOM.sqlite"))
+            {
+                con.Open();
+                return string.Join(";", new SQLiteCommand(sql, con).ExecuteReader().Cast<System.Data.IDataRecord>()
+                    .Select(r => string.Join("|", Enumerable.Range(0, r.FieldCount).Select(r.GetValue))));
+            }
+        }
+
         /// <summary>A mouse click, or double-click, on a cell through the grid's own handler.</summary>
         protected static void Click(DataGridView grid, int column, int row, int x = 5, bool twice = false)
         {
