@@ -588,6 +588,9 @@ namespace E_BOM
                     tTypeCheck.Text = row.Cells[10].Value.ToString();
                     tPriceCheck.Text = row.Cells[11].Value.ToString();
                     tLinkCheck.Text = row.Cells[12].Value.ToString();
+                    // A picture or attachment chosen for the row edited before is not carried over.
+                    tSnapshotCheck.Text = "";
+                    tAttcahmentCheck.Text = "";
                 } 
             }
             else if (DataGridViewActionButtonCell.IsDeleteButtonClick(sender, e))
@@ -597,13 +600,16 @@ namespace E_BOM
                 if (dlg == DialogResult.OK)
                 {
                     // 处理删除指令
-                    Sqlite.ExcuteSQLCommand(sqlPath, "delete from EBOM where id = " + row.Cells[1].Value.ToString());
-                    Console.WriteLine("delete");
-                    // The row is removed from the grid only after the user confirms; the result of
-                    // the delete is not checked before that.
-                    // The bound row is deleted, which takes its grid row with it; removing only the
-                    // grid row leaves the table behind it out of step (Mono then shows the wrong row).
-                    ((DataRowView)row.DataBoundItem).Delete();
+                    if (Sqlite.ExcuteSQLCommand(sqlPath, "delete from EBOM where id = " + row.Cells[1].Value.ToString()))
+                    {
+                        Console.WriteLine("delete");
+                        // The row leaves the grid only once the database has deleted it. The bound
+                        // row is deleted, which takes its grid row with it; removing only the grid
+                        // row leaves the table behind it out of step (Mono then shows the wrong
+                        // row). It is posted, as the grid still reads the clicked cell after this
+                        // handler (under Mono a removed last row throws there).
+                        gCheck.BeginInvoke((Action)(() => ((DataRowView)row.DataBoundItem).Delete()));
+                    }
                 }
 
             }

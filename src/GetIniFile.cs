@@ -129,31 +129,38 @@ namespace E_BOM
             // The system default ANSI code page is used so spreadsheet programs on the same
             // machine read non-ASCII text without a byte order mark.
             StreamWriter sw = new StreamWriter(new BufferedStream(fs), System.Text.Encoding.Default);
-            for (int i = 0; i < table.Columns.Count; i++)
+            try
             {
-                title += table.Columns[i].ColumnName + ",";
-            }
-            // Drops the trailing comma; a table with no columns gives an empty title, and
-            // Substring then throws.
-            title = title.Substring(0, title.Length - 1)+ "\n";
-            sw.Write(title);
-            foreach (DataRow row in table.Rows)
-            {
-                // Rows marked deleted would throw when read, so they are skipped.
-                if (row.RowState == DataRowState.Deleted)
-                {
-                    continue;
-                }
-                string line = "";
                 for (int i = 0; i < table.Columns.Count; i++)
                 {
-                    line += row[i].ToString().Replace(",", "") + ",";
+                    title += table.Columns[i].ColumnName + ",";
                 }
-                line = line.Substring(0, line.Length - 1) + "\n";
-                sw.Write(line);
+                // Drops the trailing comma; a table with no columns gives an empty title, and
+                // Substring then throws.
+                title = title.Substring(0, title.Length - 1)+ "\n";
+                sw.Write(title);
+                foreach (DataRow row in table.Rows)
+                {
+                    // Rows marked deleted would throw when read, so they are skipped.
+                    if (row.RowState == DataRowState.Deleted)
+                    {
+                        continue;
+                    }
+                    string line = "";
+                    for (int i = 0; i < table.Columns.Count; i++)
+                    {
+                        line += row[i].ToString().Replace(",", "") + ",";
+                    }
+                    line = line.Substring(0, line.Length - 1) + "\n";
+                    sw.Write(line);
+                }
             }
-            sw.Close();
-            fs.Close();
+            finally
+            {
+                // Closed on every path, so a failed write leaves no handle open on the file.
+                sw.Close();
+                fs.Close();
+            }
         }
 
         #endregion

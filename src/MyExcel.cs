@@ -51,15 +51,22 @@ namespace E_BOM
             List<string> li = new List<string>();
             String strCon = @"Provider=Microsoft.Jet.OLEDB.4.0;Extended Properties = ""Excel 8.0""" + ";Data Source=" + excelfile;
             OleDbConnection myConn = new OleDbConnection(strCon);
-            // Unlike getExcelTableName, errors here reach the caller.
-            myConn.Open();
-            DataTable excelSchema = myConn.GetOleDbSchemaTable(OleDbSchemaGuid.Tables, null);
-
-            foreach (DataRow dr in excelSchema.Rows)
+            // Unlike getExcelTableName, errors here reach the caller; the connection is closed
+            // either way.
+            try
             {
-                li.Add(dr["TABLE_NAME"].ToString());
+                myConn.Open();
+                DataTable excelSchema = myConn.GetOleDbSchemaTable(OleDbSchemaGuid.Tables, null);
+
+                foreach (DataRow dr in excelSchema.Rows)
+                {
+                    li.Add(dr["TABLE_NAME"].ToString());
+                }
             }
-            myConn.Close();
+            finally
+            {
+                myConn.Close();
+            }
             return li;
         }
 

@@ -361,14 +361,17 @@ namespace E_BOM
             List<string> listFootprintID = new List<string>();
             try
             {
-                // Reading with GetString throws on a NULL footprint, which ends the list early;
-                // the catch keeps what was read so far.
+                // A NULL footprint is skipped, as GetString throws on it; the command and reader
+                // are disposed before the caller goes on with the same connection.
                 string sql = "SELECT DISTINCT footprint FROM EBOM";
-                SQLiteCommand command = new SQLiteCommand(sql, m_dbConnection);
-                SQLiteDataReader reader = command.ExecuteReader();
-                while (reader.Read())
+                using (SQLiteCommand command = new SQLiteCommand(sql, m_dbConnection))
+                using (SQLiteDataReader reader = command.ExecuteReader())
                 {
-                    listFootprintID.Add((reader.GetString(0).Trim()));
+                    while (reader.Read())
+                    {
+                        if (!reader.IsDBNull(0))
+                            listFootprintID.Add((reader.GetString(0).Trim()));
+                    }
                 }
             }
             catch (Exception ee)
@@ -424,7 +427,7 @@ namespace E_BOM
             }
             catch (Exception ee)
             {
-                Console.WriteLine(ee.Message);
+                MessageBox.Show("查询失败,"+ee.Message);
             }
             finally
             {

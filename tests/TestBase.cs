@@ -131,20 +131,26 @@ namespace E_BOM.Tests
             }
         }
 
-        /// <summary>A mouse click, or double-click, on a cell through the grid's own handler.</summary>
+        /// <summary>
+        /// A mouse click on a cell, at x from its left edge, through the grid's own mouse handler;
+        /// or a double-click through its cell handler. Posted work then runs, as after a real click.
+        /// </summary>
         protected static void Click(DataGridView grid, int column, int row, int x = 5, bool twice = false)
         {
-            DataGridViewCellMouseEventArgs e = new DataGridViewCellMouseEventArgs(column, row, x, 5,
-                new MouseEventArgs(MouseButtons.Left, twice ? 2 : 1, 0, 0, 0));
+            System.Drawing.Rectangle cell = grid.GetCellDisplayRectangle(column, row, false);
+            object e = twice
+                ? new DataGridViewCellMouseEventArgs(column, row, x, 5, new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0))
+                : new MouseEventArgs(MouseButtons.Left, 1, cell.X + x, cell.Y + 5, 0);
             try
             {
-                typeof(DataGridView).GetMethod(twice ? "OnCellMouseDoubleClick" : "OnCellMouseClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                    .Invoke(grid, new object[] { e });
+                typeof(DataGridView).GetMethod(twice ? "OnCellMouseDoubleClick" : "OnMouseClick", BindingFlags.NonPublic | BindingFlags.Instance,
+                    null, new[] { e.GetType() }, null).Invoke(grid, new[] { e });
             }
             catch (TargetInvocationException ex)
             {
                 ExceptionDispatchInfo.Capture(ex.InnerException).Throw();
             }
+            Application.DoEvents();
         }
 
         /// <summary>The values of one column of a grid, row by row.</summary>
