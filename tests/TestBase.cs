@@ -138,6 +138,7 @@ namespace E_BOM.Tests
         protected static void Click(DataGridView grid, int column, int row, int x = 5, bool twice = false)
         {
             System.Drawing.Rectangle cell = grid.GetCellDisplayRectangle(column, row, false);
+            Assert.False(cell.IsEmpty, "cell not on screen, a click would miss it");
             object e = twice
                 ? new DataGridViewCellMouseEventArgs(column, row, x, 5, new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0))
                 : new MouseEventArgs(MouseButtons.Left, 1, cell.X + x, cell.Y + 5, 0);
