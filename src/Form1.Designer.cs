@@ -29,7 +29,7 @@ namespace E_BOM
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
-            this.bCommitCheck = new System.Windows.Forms.TabControl();
+            this.tabControl = new System.Windows.Forms.TabControl();
             this.tabPage1 = new System.Windows.Forms.TabPage();
             this.button_clear = new System.Windows.Forms.Button();
             this.button_export = new System.Windows.Forms.Button();
@@ -122,7 +122,7 @@ namespace E_BOM
             this.tFilePathExport = new System.Windows.Forms.TextBox();
             this.bDiagExport = new System.Windows.Forms.Button();
             this.label5 = new System.Windows.Forms.Label();
-            this.bCommitCheck.SuspendLayout();
+            this.tabControl.SuspendLayout();
             this.tabPage1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.gSearch)).BeginInit();
             this.tabPage2.SuspendLayout();
@@ -134,17 +134,17 @@ namespace E_BOM
             ((System.ComponentModel.ISupportInitialize)(this.gExport)).BeginInit();
             this.SuspendLayout();
             // 
-            // bCommitCheck
+            // tabControl
             // 
-            this.bCommitCheck.Controls.Add(this.tabPage1);
-            this.bCommitCheck.Controls.Add(this.tabPage2);
-            this.bCommitCheck.Controls.Add(this.tabPage3);
-            this.bCommitCheck.Controls.Add(this.tabPage4);
-            this.bCommitCheck.Location = new System.Drawing.Point(12, 12);
-            this.bCommitCheck.Name = "bCommitCheck";
-            this.bCommitCheck.SelectedIndex = 0;
-            this.bCommitCheck.Size = new System.Drawing.Size(872, 524);
-            this.bCommitCheck.TabIndex = 2;
+            this.tabControl.Controls.Add(this.tabPage1);
+            this.tabControl.Controls.Add(this.tabPage2);
+            this.tabControl.Controls.Add(this.tabPage3);
+            this.tabControl.Controls.Add(this.tabPage4);
+            this.tabControl.Location = new System.Drawing.Point(12, 12);
+            this.tabControl.Name = "tabControl";
+            this.tabControl.SelectedIndex = 0;
+            this.tabControl.Size = new System.Drawing.Size(872, 524);
+            this.tabControl.TabIndex = 2;
             // 
             // tabPage1
             // 
@@ -1131,13 +1131,13 @@ namespace E_BOM
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(911, 538);
-            this.Controls.Add(this.bCommitCheck);
+            this.Controls.Add(this.tabControl);
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.Name = "Form1";
             this.Text = "E-BOM";
             this.Load += new System.EventHandler(this.Form1_Load);
             this.Resize += new System.EventHandler(this.Form1_Resize);
-            this.bCommitCheck.ResumeLayout(false);
+            this.tabControl.ResumeLayout(false);
             this.tabPage1.ResumeLayout(false);
             this.tabPage1.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.gSearch)).EndInit();
@@ -1158,7 +1158,7 @@ namespace E_BOM
         }
 
         #endregion
-        private System.Windows.Forms.TabControl bCommitCheck;
+        private System.Windows.Forms.TabControl tabControl;
         private System.Windows.Forms.TabPage tabPage1;
         private System.Windows.Forms.Button button_export;
         private System.Windows.Forms.Button button_save;

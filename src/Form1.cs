@@ -80,13 +80,13 @@ namespace E_BOM
             foreach (Control con in cons.Controls)//遍历
             {
                 con.Tag = con.Width + ":" + con.Height + ":" + con.Left + ":" + con.Top + ":" + con.Font.Size;//储存控件Tag值（宽：高：左：顶：字体大小）
-                // The only recursion is into the tab pages of bCommitCheck and into group boxes
+                // The only recursion is into the tab pages of tabControl and into group boxes
                 // placed directly on them. setControls walks exactly the same set and fails on any
                 // control whose Tag was not set here, so the two traversals must be changed
                 // together.
-                if (con.Equals(bCommitCheck))
+                if (con.Equals(tabControl))
                 {
-                    foreach (Control tabPageP in bCommitCheck.TabPages)
+                    foreach (Control tabPageP in tabControl.TabPages)
                     {
                         if (tabPageP is TabPage)
                         {
@@ -124,9 +124,9 @@ namespace E_BOM
                 con.Left = (int)a;
                 a = Convert.ToSingle(mytag[3]) * newy;//上边缘距离
                 con.Top = (int)a;
-                if (con.Equals(bCommitCheck))
+                if (con.Equals(tabControl))
                 {
-                    foreach (Control tabPageP in bCommitCheck.TabPages)
+                    foreach (Control tabPageP in tabControl.TabPages)
                     {
                         if (tabPageP is TabPage)
                         {

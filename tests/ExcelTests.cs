@@ -26,7 +26,7 @@ namespace E_BOM.Tests
 
         private ComboBox BrowseImport()
         {
-            Get<TabControl>(form, "bCommitCheck").SelectedIndex = 1;
+            Get<TabControl>(form, "tabControl").SelectedIndex = 1;
             Answer(Get<Button>(form, "bDiagImport").PerformClick, true, Data("parts.xls"));
             return Get<ComboBox>(form, "cTableNameImport");
         }
@@ -66,7 +66,7 @@ namespace E_BOM.Tests
             Insert(1, "电阻", "10k", "0603", "", "RES-10K-0603");
             Insert(2, "电容", "100nF", "0603", "", "CAP-100N-0603");
             Insert(3, "电阻", "10k", "0805", "", "RES-10K-0805");
-            Get<TabControl>(form, "bCommitCheck").SelectedIndex = 3;
+            Get<TabControl>(form, "tabControl").SelectedIndex = 3;
             Answer(Get<Button>(form, "bDiagExport").PerformClick, true, Data("bom.xls"));
             Assert.Equal("BOM$", Get<ComboBox>(form, "cTableNameExport").Text);
 

@@ -15,7 +15,7 @@ namespace E_BOM.Tests
         public SearchTests()
         {
             form = Open();
-            Get<TabControl>(form, "bCommitCheck").SelectedIndex = 0;
+            Get<TabControl>(form, "tabControl").SelectedIndex = 0;
             grid = Get<DataGridView>(form, "gSearch");
             Insert(1, "电阻", "10k", "R0603", "1%", "RES-10K", "1", "Yageo", "RC0603", "R", "0.01", "https://example.com/r", "1_r.png", "1_r.pdf");
             Insert(2, "电容", "100nF", "C0603", "X7R", "CAP-100N", "1", "Murata", "GRM188", "C", "0.02", "ftp://x", "2_c.png", "");
@@ -87,7 +87,7 @@ namespace E_BOM.Tests
         [Fact]
         public void CancelledExportSaysFailed()
         {
-            Get<TabControl>(form, "bCommitCheck").SelectedIndex = 3;
+            Get<TabControl>(form, "tabControl").SelectedIndex = 3;
             Answer(() => Get<Button>(form, "bExport").PerformClick());
             Assert.Equal(new[] { "导出失败。" }, Messages);
         }

@@ -19,7 +19,7 @@ namespace E_BOM.Tests
         public void ResizeScalesControlsFromSizeAtLoad()
         {
             Form1 form = Open();
-            TabControl tabs = Get<TabControl>(form, "bCommitCheck");
+            TabControl tabs = Get<TabControl>(form, "tabControl");
             Button search = Get<Button>(form, "bCommitSearch");
             int tabsWidth = tabs.Width, searchLeft = search.Left;
             float x = form.Width;
