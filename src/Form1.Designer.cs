@@ -173,7 +173,7 @@ namespace E_BOM
             this.button_clear.TabIndex = 8;
             this.button_clear.Text = "清空已选型号";
             this.button_clear.UseVisualStyleBackColor = true;
-            this.button_clear.Click += new System.EventHandler(this.button1_Click);
+            this.button_clear.Click += new System.EventHandler(this.button_clear_Click);
             // 
             // button_export
             // 

@@ -718,7 +718,7 @@ namespace E_BOM
         /// <summary>
         /// 清空已选型号
         /// </summary>
-        private void button1_Click(object sender, EventArgs e)
+        private void button_clear_Click(object sender, EventArgs e)
         {
             list_check_ID.Clear();
             // Refreshes the grid with the now empty list, which leaves it blank.
