@@ -81,7 +81,7 @@ namespace E_BOM
             this.gbCheck = new System.Windows.Forms.GroupBox();
             this.bCatchFileCheck = new System.Windows.Forms.Button();
             this.bCatchSnapshotCheck = new System.Windows.Forms.Button();
-            this.tAttcahmentCheck = new System.Windows.Forms.TextBox();
+            this.tAttachmentCheck = new System.Windows.Forms.TextBox();
             this.label29 = new System.Windows.Forms.Label();
             this.tSnapshotCheck = new System.Windows.Forms.TextBox();
             this.label30 = new System.Windows.Forms.Label();
@@ -667,7 +667,7 @@ namespace E_BOM
             // 
             this.gbCheck.Controls.Add(this.bCatchFileCheck);
             this.gbCheck.Controls.Add(this.bCatchSnapshotCheck);
-            this.gbCheck.Controls.Add(this.tAttcahmentCheck);
+            this.gbCheck.Controls.Add(this.tAttachmentCheck);
             this.gbCheck.Controls.Add(this.label29);
             this.gbCheck.Controls.Add(this.tSnapshotCheck);
             this.gbCheck.Controls.Add(this.label30);
@@ -721,14 +721,14 @@ namespace E_BOM
             this.bCatchSnapshotCheck.UseVisualStyleBackColor = true;
             this.bCatchSnapshotCheck.Click += new System.EventHandler(this.bCatchSnapshotCheck_Click);
             // 
-            // tAttcahmentCheck
+            // tAttachmentCheck
             // 
-            this.tAttcahmentCheck.BackColor = System.Drawing.SystemColors.Window;
-            this.tAttcahmentCheck.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.tAttcahmentCheck.Location = new System.Drawing.Point(113, 210);
-            this.tAttcahmentCheck.Name = "tAttcahmentCheck";
-            this.tAttcahmentCheck.Size = new System.Drawing.Size(306, 21);
-            this.tAttcahmentCheck.TabIndex = 35;
+            this.tAttachmentCheck.BackColor = System.Drawing.SystemColors.Window;
+            this.tAttachmentCheck.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.tAttachmentCheck.Location = new System.Drawing.Point(113, 210);
+            this.tAttachmentCheck.Name = "tAttachmentCheck";
+            this.tAttachmentCheck.Size = new System.Drawing.Size(306, 21);
+            this.tAttachmentCheck.TabIndex = 35;
             // 
             // label29
             // 
@@ -1244,7 +1244,7 @@ namespace E_BOM
         private System.Windows.Forms.Button bCatchSnapshotImport;
         private System.Windows.Forms.Button bCatchFileCheck;
         private System.Windows.Forms.Button bCatchSnapshotCheck;
-        private System.Windows.Forms.TextBox tAttcahmentCheck;
+        private System.Windows.Forms.TextBox tAttachmentCheck;
         private System.Windows.Forms.Label label29;
         private System.Windows.Forms.TextBox tSnapshotCheck;
         private System.Windows.Forms.Label label30;

@@ -386,9 +386,9 @@ namespace E_BOM
                 sql += "',图片='" + EscapeSql(img);
             }
             //修改附件
-            if (tAttcahmentCheck.Text != "" && File.Exists(tAttcahmentCheck.Text))
+            if (tAttachmentCheck.Text != "" && File.Exists(tAttachmentCheck.Text))
             {
-                string attachment = Sqlite.creatNewFile(tAttcahmentCheck.Text, "附件", bCommitModify.Name);
+                string attachment = Sqlite.creatNewFile(tAttachmentCheck.Text, "附件", bCommitModify.Name);
                 sql += "',附件='" + EscapeSql(attachment);
             }
 
@@ -590,7 +590,7 @@ namespace E_BOM
                     tLinkCheck.Text = row.Cells[12].Value.ToString();
                     // A picture or attachment chosen for the row edited before is not carried over.
                     tSnapshotCheck.Text = "";
-                    tAttcahmentCheck.Text = "";
+                    tAttachmentCheck.Text = "";
                 } 
             }
             else if (DataGridViewActionButtonCell.IsDeleteButtonClick(sender, e))
@@ -656,7 +656,7 @@ namespace E_BOM
         /// </summary>
         private void bCatchFileCheck_Click(object sender, EventArgs e)
         {
-            chooseFileAndFillText("选择附件*.*|*.*", tAttcahmentCheck);
+            chooseFileAndFillText("选择附件*.*|*.*", tAttachmentCheck);
         }
 
         /// <summary>
