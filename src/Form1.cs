@@ -728,14 +728,12 @@ namespace E_BOM
         }
         private void chooseFileAndFillText(string filter, TextBox tFile)
         {
-            OpenFileDialog path = new OpenFileDialog();
-            path.Filter = filter;
+            OpenFileDialog dialog = new OpenFileDialog();
+            dialog.Filter = filter;
             // If the dialog is cancelled the text box keeps its old value.
-            string path1 = "";
-            if (path.ShowDialog() == DialogResult.OK)
+            if (dialog.ShowDialog() == DialogResult.OK)
             {
-                path1 = path.FileName;
-                tFile.Text = path1;
+                tFile.Text = dialog.FileName;
             }
         }
     }

@@ -178,8 +178,7 @@ namespace E_BOM
             {
                 Stream myStream;
                 myStream = sfd.OpenFile();
-                // Code page 0 gives the system default encoding.
-                StreamWriter sw = new StreamWriter(myStream, System.Text.Encoding.GetEncoding(-0));
+                StreamWriter sw = new StreamWriter(myStream, System.Text.Encoding.Default);
                 string str = "";
                 try
                 {

@@ -209,7 +209,7 @@ namespace E_BOM
             {
                 // Prefixing with sID keeps copies from different parts apart; the same source name
                 // and prefix overwrite the earlier copy.
-                newfile = sID + "_" + Path.GetFileName(oldFile.ToString());
+                newfile = sID + "_" + Path.GetFileName(oldFile);
                 fi.CopyTo(toDir + "\\" + newfile, true);
             }
             return newfile;
@@ -370,7 +370,7 @@ namespace E_BOM
                     while (reader.Read())
                     {
                         if (!reader.IsDBNull(0))
-                            listFootprintID.Add((reader.GetString(0).Trim()));
+                            listFootprintID.Add(reader.GetString(0).Trim());
                     }
                 }
             }
